@@ -207,10 +207,7 @@ namespace DataModel
 		AvatarAnimation,
 		[ProtoEnum]
 		Replay,
-		/// <summary>
-		/// Replay is already 5 by declaration order, so VoiceRecording shares value 5 with it.
-		/// </summary>
 		[ProtoEnum]
-		VoiceRecording = 5
+		VoiceRecording
 	}
 }
