@@ -11,29 +11,29 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
     switch (value)
     {
       case 0:
-        return global::DataModel.ModifierType.Displace;
+        return global::DataModel.ModifierType.None;
       case 1:
-        return global::DataModel.ModifierType.PinchCircle;
+        return global::DataModel.ModifierType.Intersect;
       case 2:
-        return global::DataModel.ModifierType.PinchSphere;
+        return global::DataModel.ModifierType.Subtract;
       case 3:
-        return global::DataModel.ModifierType.KeepOut;
+        return global::DataModel.ModifierType.Bend;
       case 4:
-        return global::DataModel.ModifierType.PushIn;
+        return global::DataModel.ModifierType.Stretch;
       case 5:
         return global::DataModel.ModifierType.Twist;
       case 6:
-        return global::DataModel.ModifierType.PinchLinear;
+        return global::DataModel.ModifierType.Spherify;
       case 7:
-        return global::DataModel.ModifierType.Repeat;
+        return global::DataModel.ModifierType.Melt;
       case 8:
-        return global::DataModel.ModifierType.PinchLinear2;
+        return global::DataModel.ModifierType.SubtractOthers;
       case 9:
-        return global::DataModel.ModifierType.PinchLinear3;
+        return global::DataModel.ModifierType.UsingCGAL;
       case 10:
-        return global::DataModel.ModifierType.UniformScale;
+        return global::DataModel.ModifierType.UsingMCut;
       case 11:
-        return global::DataModel.ModifierType.CircularPath;
+        return global::DataModel.ModifierType.UsingMCutOrderedResults;
     }
     // Any value outside 0 to 11 raises an error instead of producing an undefined enum value; the
     // return below is never reached when the throw happens.
@@ -547,124 +547,124 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (instance)
     {
-      case global::DataModel.UndoRedoType.STARTSTATE:
+      case global::DataModel.UndoRedoType.NoneType:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
-      case global::DataModel.UndoRedoType.ADDSHAPE:
+      case global::DataModel.UndoRedoType.NewType:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case global::DataModel.UndoRedoType.RESIZESHAPE:
+      case global::DataModel.UndoRedoType.DeleteType:
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case global::DataModel.UndoRedoType.MOVESHAPE:
+      case global::DataModel.UndoRedoType.Move:
         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-      case global::DataModel.UndoRedoType.ROTATESHAPE:
+      case global::DataModel.UndoRedoType.Scale:
         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-      case global::DataModel.UndoRedoType.UNIONREALISESHAPE:
+      case global::DataModel.UndoRedoType.Rotate:
         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
-      case global::DataModel.UndoRedoType.COLORSET:
+      case global::DataModel.UndoRedoType.ZChange:
         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
         break;
-      case global::DataModel.UndoRedoType.ENV_LIGHTSET:
+      case global::DataModel.UndoRedoType.ColorChange:
         global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
         break;
-      case global::DataModel.UndoRedoType.COLORSETMULTI:
+      case global::DataModel.UndoRedoType.TextureChange:
         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
         break;
-      case global::DataModel.UndoRedoType.BOXFACEMODS:
+      case global::DataModel.UndoRedoType.TextChange:
         global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
         break;
-      case global::DataModel.UndoRedoType.CULLGROUPSET:
+      case global::DataModel.UndoRedoType.ShapeChange:
         global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
         break;
-      case global::DataModel.UndoRedoType.WORLDSCALESET:
+      case global::DataModel.UndoRedoType.OutlineThickness:
         global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
         break;
-      case global::DataModel.UndoRedoType.WORLDBOXLOGICSET:
+      case global::DataModel.UndoRedoType.VideoChange:
         global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
         break;
-      case global::DataModel.UndoRedoType.ENV_PICKSET:
+      case global::DataModel.UndoRedoType.Group:
         global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
         break;
-      case global::DataModel.UndoRedoType.ENV_PICKDELETE:
+      case global::DataModel.UndoRedoType.Ungroup:
         global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
         break;
-      case global::DataModel.UndoRedoType.ENV_PICKMOVE:
+      case global::DataModel.UndoRedoType.NewDrawnShape:
         global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
         break;
-      case global::DataModel.UndoRedoType.DERIVATIVESET:
+      case global::DataModel.UndoRedoType.BooleanChange:
         global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
         break;
-      case global::DataModel.UndoRedoType.DERIVATIVEDELETE:
+      case global::DataModel.UndoRedoType.ChangeHeroPart:
         global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
         break;
-      case global::DataModel.UndoRedoType.DERIVATIVEFLIPPED:
+      case global::DataModel.UndoRedoType.ChangeHeroPresetColour:
         global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
         break;
-      case global::DataModel.UndoRedoType.INTERIORMIRROR:
+      case global::DataModel.UndoRedoType.ChangeHeroSkinColour:
         global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
         break;
-      case global::DataModel.UndoRedoType.COPYSHAPE:
+      case global::DataModel.UndoRedoType.ChangeHeroHairColour:
         global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
         break;
-      case global::DataModel.UndoRedoType.HIDEALLSHAPES:
+      case global::DataModel.UndoRedoType.CompleteHeroChange:
         global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
         break;
-      case global::DataModel.UndoRedoType.UNHIDESHAPE:
+      case global::DataModel.UndoRedoType.NewItem:
         global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
         break;
-      case global::DataModel.UndoRedoType.HIDESELECTED:
+      case global::DataModel.UndoRedoType.MoveItem:
         global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
         break;
-      case global::DataModel.UndoRedoType.LINEWIDTHSET:
+      case global::DataModel.UndoRedoType.DeleteItem:
         global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
         break;
-      case global::DataModel.UndoRedoType.SHAPENAMESET:
+      case global::DataModel.UndoRedoType.Flip:
         global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
         break;
-      case global::DataModel.UndoRedoType.CHECKPOINT:
+      case global::DataModel.UndoRedoType.Copy:
         global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
         break;
-      case global::DataModel.UndoRedoType.MULTIACTIONMESH:
+      case global::DataModel.UndoRedoType.Snap:
         global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
         break;
-      case global::DataModel.UndoRedoType.REFRESHMESH:
+      case global::DataModel.UndoRedoType.ReplayComment:
         global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
         break;
-      case global::DataModel.UndoRedoType.MIRRORPAIRED:
+      case global::DataModel.UndoRedoType.ReplaySplit:
         global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
         break;
-      case global::DataModel.UndoRedoType.MIRRORSINGLE:
+      case global::DataModel.UndoRedoType.CloseShapeMenu:
         global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
         break;
-      case global::DataModel.UndoRedoType.FLIPSINGLE:
+      case global::DataModel.UndoRedoType.DeselectShapes:
         global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
         break;
-      case global::DataModel.UndoRedoType.SETSNAPONLOCAL:
+      case global::DataModel.UndoRedoType.NewExtrudedShape:
         global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
         break;
-      case global::DataModel.UndoRedoType.SETSNAPONWORLD:
+      case global::DataModel.UndoRedoType.ExtrudeHeightChange:
         global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
         break;
-      case global::DataModel.UndoRedoType.UPDATEENV:
+      case global::DataModel.UndoRedoType.PB_FaceExtrude:
         global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
         break;
-      case global::DataModel.UndoRedoType.SWAP_BLUEPRINT:
+      case global::DataModel.UndoRedoType.PB_EdgeExtrude:
         global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
         break;
-      case global::DataModel.UndoRedoType.MOVESELECTED:
+      case global::DataModel.UndoRedoType.PB_Chamfer:
         global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
         break;
-      case global::DataModel.UndoRedoType.BLUEPRINTCOLORSET:
+      case global::DataModel.UndoRedoType.PB_Fillet:
         global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
         break;
-      case global::DataModel.UndoRedoType.BLUEPRINTCOLORREMOVE:
+      case global::DataModel.UndoRedoType.Shell:
         global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
         break;
-      case global::DataModel.UndoRedoType.SHAPE_LOCKED_SETSTATE:
+      case global::DataModel.UndoRedoType.ExtrudeCut:
         global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
         break;
       // A value outside the known members raises an error, so nothing is written for it after the
@@ -684,85 +684,85 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
     switch (value)
     {
       case 0:
-        return global::DataModel.UndoRedoType.STARTSTATE;
+        return global::DataModel.UndoRedoType.NoneType;
       case 1:
-        return global::DataModel.UndoRedoType.ADDSHAPE;
+        return global::DataModel.UndoRedoType.NewType;
       case 2:
-        return global::DataModel.UndoRedoType.RESIZESHAPE;
+        return global::DataModel.UndoRedoType.DeleteType;
       case 3:
-        return global::DataModel.UndoRedoType.MOVESHAPE;
+        return global::DataModel.UndoRedoType.Move;
       case 4:
-        return global::DataModel.UndoRedoType.ROTATESHAPE;
+        return global::DataModel.UndoRedoType.Scale;
       case 5:
-        return global::DataModel.UndoRedoType.UNIONREALISESHAPE;
+        return global::DataModel.UndoRedoType.Rotate;
       case 6:
-        return global::DataModel.UndoRedoType.COLORSET;
+        return global::DataModel.UndoRedoType.ZChange;
       case 7:
-        return global::DataModel.UndoRedoType.ENV_LIGHTSET;
+        return global::DataModel.UndoRedoType.ColorChange;
       case 8:
-        return global::DataModel.UndoRedoType.COLORSETMULTI;
+        return global::DataModel.UndoRedoType.TextureChange;
       case 9:
-        return global::DataModel.UndoRedoType.BOXFACEMODS;
+        return global::DataModel.UndoRedoType.TextChange;
       case 10:
-        return global::DataModel.UndoRedoType.CULLGROUPSET;
+        return global::DataModel.UndoRedoType.ShapeChange;
       case 11:
-        return global::DataModel.UndoRedoType.WORLDSCALESET;
+        return global::DataModel.UndoRedoType.OutlineThickness;
       case 12:
-        return global::DataModel.UndoRedoType.WORLDBOXLOGICSET;
+        return global::DataModel.UndoRedoType.VideoChange;
       case 13:
-        return global::DataModel.UndoRedoType.ENV_PICKSET;
+        return global::DataModel.UndoRedoType.Group;
       case 14:
-        return global::DataModel.UndoRedoType.ENV_PICKDELETE;
+        return global::DataModel.UndoRedoType.Ungroup;
       case 15:
-        return global::DataModel.UndoRedoType.ENV_PICKMOVE;
+        return global::DataModel.UndoRedoType.NewDrawnShape;
       case 16:
-        return global::DataModel.UndoRedoType.DERIVATIVESET;
+        return global::DataModel.UndoRedoType.BooleanChange;
       case 17:
-        return global::DataModel.UndoRedoType.DERIVATIVEDELETE;
+        return global::DataModel.UndoRedoType.ChangeHeroPart;
       case 18:
-        return global::DataModel.UndoRedoType.DERIVATIVEFLIPPED;
+        return global::DataModel.UndoRedoType.ChangeHeroPresetColour;
       case 19:
-        return global::DataModel.UndoRedoType.INTERIORMIRROR;
+        return global::DataModel.UndoRedoType.ChangeHeroSkinColour;
       case 20:
-        return global::DataModel.UndoRedoType.COPYSHAPE;
+        return global::DataModel.UndoRedoType.ChangeHeroHairColour;
       case 21:
-        return global::DataModel.UndoRedoType.HIDEALLSHAPES;
+        return global::DataModel.UndoRedoType.CompleteHeroChange;
       case 22:
-        return global::DataModel.UndoRedoType.UNHIDESHAPE;
+        return global::DataModel.UndoRedoType.NewItem;
       case 23:
-        return global::DataModel.UndoRedoType.HIDESELECTED;
+        return global::DataModel.UndoRedoType.MoveItem;
       case 24:
-        return global::DataModel.UndoRedoType.LINEWIDTHSET;
+        return global::DataModel.UndoRedoType.DeleteItem;
       case 25:
-        return global::DataModel.UndoRedoType.SHAPENAMESET;
+        return global::DataModel.UndoRedoType.Flip;
       case 26:
-        return global::DataModel.UndoRedoType.CHECKPOINT;
+        return global::DataModel.UndoRedoType.Copy;
       case 27:
-        return global::DataModel.UndoRedoType.MULTIACTIONMESH;
+        return global::DataModel.UndoRedoType.Snap;
       case 28:
-        return global::DataModel.UndoRedoType.REFRESHMESH;
+        return global::DataModel.UndoRedoType.ReplayComment;
       case 29:
-        return global::DataModel.UndoRedoType.MIRRORPAIRED;
+        return global::DataModel.UndoRedoType.ReplaySplit;
       case 30:
-        return global::DataModel.UndoRedoType.MIRRORSINGLE;
+        return global::DataModel.UndoRedoType.CloseShapeMenu;
       case 31:
-        return global::DataModel.UndoRedoType.FLIPSINGLE;
+        return global::DataModel.UndoRedoType.DeselectShapes;
       case 32:
-        return global::DataModel.UndoRedoType.SETSNAPONLOCAL;
+        return global::DataModel.UndoRedoType.NewExtrudedShape;
       case 33:
-        return global::DataModel.UndoRedoType.SETSNAPONWORLD;
+        return global::DataModel.UndoRedoType.ExtrudeHeightChange;
       case 34:
-        return global::DataModel.UndoRedoType.UPDATEENV;
+        return global::DataModel.UndoRedoType.PB_FaceExtrude;
       case 35:
-        return global::DataModel.UndoRedoType.SWAP_BLUEPRINT;
+        return global::DataModel.UndoRedoType.PB_EdgeExtrude;
       case 36:
-        return global::DataModel.UndoRedoType.MOVESELECTED;
+        return global::DataModel.UndoRedoType.PB_Chamfer;
       case 37:
-        return global::DataModel.UndoRedoType.BLUEPRINTCOLORSET;
+        return global::DataModel.UndoRedoType.PB_Fillet;
       case 38:
-        return global::DataModel.UndoRedoType.BLUEPRINTCOLORREMOVE;
+        return global::DataModel.UndoRedoType.Shell;
       case 39:
-        return global::DataModel.UndoRedoType.SHAPE_LOCKED_SETSTATE;
+        return global::DataModel.UndoRedoType.ExtrudeCut;
     }
     // Unknown numbers raise an error; the default return is only there to satisfy the compiler.
     source.ThrowEnumException(typeof (global::DataModel.UndoRedoType), value);
