@@ -150,12 +150,11 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
             instance = new global::DataModel.PB_MeshAction();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
           }
-          global::DataModel.PB_MeshAction pbMeshAction1 = instance;
           string str = source.ReadString();
           // A null string leaves any existing id untouched.
           if (str != null)
           {
-            pbMeshAction1.UniqueActionId = str;
+            instance.UniqueActionId = str;
             continue;
           }
           continue;
@@ -181,8 +180,7 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
             instance = new global::DataModel.PB_MeshAction();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
           }
-          global::DataModel.PB_MeshAction pbMeshAction2 = instance;
-          global::System.Collections.Generic.List<int> directValue = pbMeshAction2.Indices;
+          global::System.Collections.Generic.List<int> directValue = instance.Indices;
           global::System.Collections.Generic.List<int> noDirectValue = directValue;
           if (directValue == null)
             directValue = new global::System.Collections.Generic.List<int>();
@@ -212,7 +210,7 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
           // rather than replace.
           global::System.Collections.Generic.List<int> list = (object) noDirectValue == (object) directValue ? (global::System.Collections.Generic.List<int>) null : directValue;
           if (list != null)
-            pbMeshAction2.Indices = list;
+            instance.Indices = list;
           continue;
         case 5:
           if (instance == null)
@@ -220,26 +218,24 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
             instance = new global::DataModel.PB_MeshAction();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
           }
-          global::DataModel.PB_MeshAction pbMeshAction3 = instance;
-          global::System.Collections.Generic.List<global::DataModel.SerializableVector3> directValue1 = pbMeshAction3.Vertices;
+          global::System.Collections.Generic.List<global::DataModel.SerializableVector3> directValue1 = instance.Vertices;
           global::System.Collections.Generic.List<global::DataModel.SerializableVector3> noDirectValue1 = directValue1;
           if (directValue1 == null)
             directValue1 = new global::System.Collections.Generic.List<global::DataModel.SerializableVector3>();
           int field1 = source.FieldNumber;
           do
           {
-            global::System.Collections.Generic.List<global::DataModel.SerializableVector3> list1 = directValue1;
             global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::DataModel.SerializableVector3 serializableVector3 = global::DataModelSerializer.Read((global::DataModel.SerializableVector3) null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-            list1.Add(serializableVector3);
+            directValue1.Add(serializableVector3);
           }
           while (source.TryReadFieldHeader(field1));
           // As with indices, an existing Vertices list is extended in place and only a freshly
           // created list is assigned back.
           global::System.Collections.Generic.List<global::DataModel.SerializableVector3> list2 = (object) noDirectValue1 == (object) directValue1 ? (global::System.Collections.Generic.List<global::DataModel.SerializableVector3>) null : directValue1;
           if (list2 != null)
-            pbMeshAction3.Vertices = list2;
+            instance.Vertices = list2;
           continue;
         case 6:
           if (instance == null)
@@ -247,26 +243,24 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
             instance = new global::DataModel.PB_MeshAction();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
           }
-          global::DataModel.PB_MeshAction pbMeshAction4 = instance;
-          global::System.Collections.Generic.List<global::DataModel.SerializableVector3> directValue2 = pbMeshAction4.Origins;
+          global::System.Collections.Generic.List<global::DataModel.SerializableVector3> directValue2 = instance.Origins;
           global::System.Collections.Generic.List<global::DataModel.SerializableVector3> noDirectValue2 = directValue2;
           if (directValue2 == null)
             directValue2 = new global::System.Collections.Generic.List<global::DataModel.SerializableVector3>();
           int field2 = source.FieldNumber;
           do
           {
-            global::System.Collections.Generic.List<global::DataModel.SerializableVector3> list1 = directValue2;
             global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::DataModel.SerializableVector3 serializableVector3 = global::DataModelSerializer.Read((global::DataModel.SerializableVector3) null, source);
             global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-            list1.Add(serializableVector3);
+            directValue2.Add(serializableVector3);
           }
           while (source.TryReadFieldHeader(field2));
           // An existing Origins list is extended in place; only a list created here is assigned to
           // the instance.
           global::System.Collections.Generic.List<global::DataModel.SerializableVector3> list3 = (object) noDirectValue2 == (object) directValue2 ? (global::System.Collections.Generic.List<global::DataModel.SerializableVector3>) null : directValue2;
           if (list3 != null)
-            pbMeshAction4.Origins = list3;
+            instance.Origins = list3;
           continue;
         case 7:
           if (instance == null)
@@ -274,7 +268,6 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
             instance = new global::DataModel.PB_MeshAction();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
           }
-          global::DataModel.PB_MeshAction pbMeshAction5 = instance;
           global::DataModel.SerializableVector3 direction = instance.Direction;
           global::ProtoBuf.SubItemToken subItemToken1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
           // The current Direction is passed in so a second field 7 in the stream merges into the
@@ -283,7 +276,7 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
           global::ProtoBuf.ProtoReader.EndSubItem(subItemToken1, source);
           if (serializableVector3_2 != null)
           {
-            pbMeshAction5.Direction = serializableVector3_2;
+            instance.Direction = serializableVector3_2;
             continue;
           }
           continue;
@@ -356,9 +349,8 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
           str1 = str2;
           continue;
         case 2:
-          global::DataModel.SerializableSurfaceData serializableSurfaceData1 = surfaceData;
           global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::DataModel.SerializableSurfaceData serializableSurfaceData2 = global::DataModelSerializer.Read(serializableSurfaceData1, source);
+          global::DataModel.SerializableSurfaceData serializableSurfaceData2 = global::DataModelSerializer.Read(surfaceData, source);
           global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
           // A null result leaves the earlier value in place.
           if (serializableSurfaceData2 == null)
@@ -446,13 +438,12 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
             instance = new global::DataModel.DataModelUndoRedoState();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
           }
-          global::DataModel.DataModelUndoRedoState modelUndoRedoState1 = instance;
           global::ProtoBuf.SubItemToken subItemToken1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
           global::DataModel.SerializableVector3 serializableVector3_2 = global::DataModelSerializer.Read(instance._pos, source);
           global::ProtoBuf.ProtoReader.EndSubItem(subItemToken1, source);
           if (serializableVector3_2 != null)
           {
-            modelUndoRedoState1._pos = serializableVector3_2;
+            instance._pos = serializableVector3_2;
             continue;
           }
           continue;
@@ -462,13 +453,12 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
             instance = new global::DataModel.DataModelUndoRedoState();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
           }
-          global::DataModel.DataModelUndoRedoState modelUndoRedoState2 = instance;
           global::ProtoBuf.SubItemToken subItemToken2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
           global::DataModel.SerializableVector3 serializableVector3_4 = global::DataModelSerializer.Read(instance._rot, source);
           global::ProtoBuf.ProtoReader.EndSubItem(subItemToken2, source);
           if (serializableVector3_4 != null)
           {
-            modelUndoRedoState2._rot = serializableVector3_4;
+            instance._rot = serializableVector3_4;
             continue;
           }
           continue;
@@ -478,13 +468,12 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
             instance = new global::DataModel.DataModelUndoRedoState();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
           }
-          global::DataModel.DataModelUndoRedoState modelUndoRedoState3 = instance;
           global::ProtoBuf.SubItemToken subItemToken3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
           global::DataModel.SerializableVector3 serializableVector3_6 = global::DataModelSerializer.Read(instance._scale, source);
           global::ProtoBuf.ProtoReader.EndSubItem(subItemToken3, source);
           if (serializableVector3_6 != null)
           {
-            modelUndoRedoState3._scale = serializableVector3_6;
+            instance._scale = serializableVector3_6;
             continue;
           }
           continue;
@@ -502,13 +491,12 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
             instance = new global::DataModel.DataModelUndoRedoState();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
           }
-          global::DataModel.DataModelUndoRedoState modelUndoRedoState4 = instance;
           // AppendBytes concatenates with any bytes already present, so two field 6 entries join
           // into one buffer rather than the later one winning.
           byte[] bufferDataModelShape = global::ProtoBuf.ProtoReader.AppendBytes(instance.bufferDataModelShape, source);
           if (bufferDataModelShape != null)
           {
-            modelUndoRedoState4.bufferDataModelShape = bufferDataModelShape;
+            instance.bufferDataModelShape = bufferDataModelShape;
             continue;
           }
           continue;
