@@ -135,19 +135,19 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
     if (instance.GetType() != typeof (global::DataModel.SerializableVector3))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::DataModel.SerializableVector3), instance.GetType());
     float x = instance.x;
-    if ((double) x != 0.0)
+    if (x != 0.0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
       global::ProtoBuf.ProtoWriter.WriteSingle(x, dest);
     }
     float y = instance.y;
-    if ((double) y != 0.0)
+    if (y != 0.0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, dest);
       global::ProtoBuf.ProtoWriter.WriteSingle(y, dest);
     }
     float z = instance.z;
-    if ((double) z == 0.0)
+    if (z == 0.0)
       return;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest);
     global::ProtoBuf.ProtoWriter.WriteSingle(z, dest);

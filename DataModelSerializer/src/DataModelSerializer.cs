@@ -126,7 +126,7 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
     float distance = instance.Distance;
     // Zero is the default and is omitted; a distance of negative zero also compares equal to zero
     // and is dropped.
-    if ((double) distance == 0.0)
+    if (distance == 0.0)
       return;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Fixed32, dest);
     global::ProtoBuf.ProtoWriter.WriteSingle(distance, dest);
@@ -400,7 +400,7 @@ public sealed partial class DataModelSerializer : global::ProtoBuf.Meta.TypeMode
     }
     float zValue = instance.zValue;
     // A zero z value is omitted and reads back as the default.
-    if ((double) zValue != 0.0)
+    if (zValue != 0.0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, dest);
       global::ProtoBuf.ProtoWriter.WriteSingle(zValue, dest);
