@@ -11,8 +11,6 @@ namespace DataModel
 		public float y { get; set; }
 		[ProtoMember(3)]
 		public float z { get; set; }
-
-		public SerializableVector3() {}
 	}
 
 	[ProtoContract]
